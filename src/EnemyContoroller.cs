@@ -10,7 +10,7 @@ public class EnemyContoroller : MonoBehaviour
 
     void Update()
     {
-        // Moves 0.15 units per frame along local x, so speed depends on frame rate.
-        this.transform.Translate(0.15f, 0, 0);
+        // Moves 7.5 units per second along local x.
+        this.transform.Translate(7.5f * Time.deltaTime, 0, 0);
     }
 }
