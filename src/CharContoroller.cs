@@ -3,7 +3,7 @@ using UnityEngine.SceneManagement;
 
 public class CharContoroller : MonoBehaviour
 {
-    GameObject player;
+    GameObject enemy;
 
     Rigidbody2D rigid2D;
 
@@ -13,7 +13,7 @@ public class CharContoroller : MonoBehaviour
         this.rigid2D = GetComponent<Rigidbody2D>();
 
         // The chased object is looked up by the name "Enemy"; a missing object makes Update throw.
-        this.player = GameObject.Find("Enemy");
+        this.enemy = GameObject.Find("Enemy");
     }
 
     float jumpForrce = 680.0f;
@@ -22,7 +22,7 @@ public class CharContoroller : MonoBehaviour
     void Update()
     {   
         Vector2 playerPos = this.transform.position;
-        Vector2 enemyPos = this.player.transform.position;
+        Vector2 enemyPos = this.enemy.transform.position;
         float distance = (playerPos - enemyPos).magnitude;
 
         float playerRadius = 1.0f;
