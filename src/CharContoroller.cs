@@ -16,7 +16,7 @@ public class CharContoroller : MonoBehaviour
         this.enemy = GameObject.Find("Enemy");
     }
 
-    float jumpForrce = 680.0f;
+    float jumpForce = 680.0f;
     float speed = 10.0f;
 
     void Update()
@@ -41,7 +41,7 @@ public class CharContoroller : MonoBehaviour
         // of a jump.
         if (Input.GetKeyDown(KeyCode.Space) && this.rigid2D.velocity.y==0)
         {   
-            this.rigid2D.AddForce(this.transform.up * this.jumpForrce);
+            this.rigid2D.AddForce(this.transform.up * this.jumpForce);
         }
 
 
